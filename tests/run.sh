@@ -1,0 +1,8 @@
+#!/usr/bin/env bash
+# Builds the catalogue and its tests, then runs the tests under Mono and Xvfb inside the Windows
+# host stand-in.
+set -e
+cd "$(dirname "$0")"
+dotnet build JaldeRo.Tests.csproj
+cd bin/Debug/net48
+bash ../../../../stubs/windows-host.sh xvfb-run -a mono xunit.console.exe JaldeRo.Tests.dll -noshadow
