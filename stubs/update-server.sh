@@ -11,7 +11,8 @@ for host in www.google.com jaldero.example; do
     grep -q "^127.0.0.1 $host\$" /etc/hosts || echo "127.0.0.1 $host" >> /etc/hosts
 done
 if [ ! -f "$stubs/bin/jaldero.example.pem" ]; then
-    openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/CN=jaldero.example" \
+    # A subject of its own, so that cert-sync files it apart from a certificate of an earlier run.
+    openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/O=update stand-in $(date +%s%N)/CN=jaldero.example" \
         -addext "subjectAltName=DNS:jaldero.example" \
         -keyout "$stubs/bin/jaldero.example.key" -out "$stubs/bin/jaldero.example.pem" 2>/dev/null
     cert-sync --user "$stubs/bin/jaldero.example.pem" > /dev/null
