@@ -28,8 +28,7 @@ namespace JaldeRo.Tests
             Assert.True(label3.Visible);
             Assert.Equal(" >>> New version available.Please update !", label3.Text);
 
-            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(label3, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+            Olay(label3, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             Assert.IsType<Up>(AcikEkran());
             Assert.Equal("333", Form1.geri_donus_degeri);
         }

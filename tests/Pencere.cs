@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -14,13 +15,12 @@ namespace JaldeRo.Tests
     {
         protected Form1 ana;
 
-        protected Form1 Ac()
+        protected void Ac()
         {
             Application.EnableVisualStyles();
             ana = new Form1();
             ana.Show();
             Application.DoEvents();
-            return ana;
         }
 
         protected T Bul<T>(string ad) where T : Control
@@ -31,6 +31,14 @@ namespace JaldeRo.Tests
         protected void Tikla(string ad)
         {
             Bul<Button>(ad).PerformClick();
+        }
+
+        /// <summary>
+        /// Raises a control's event as the user's mouse would, through its protected On method.
+        /// </summary>
+        protected static void Olay(Control c, string ad, EventArgs e)
+        {
+            c.GetType().GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
         }
 
         protected Form AcikEkran()

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,11 +10,6 @@ namespace JaldeRo.Tests
     /// </summary>
     public class PencereTests : Pencere
     {
-        static void Olay(Control c, string ad, EventArgs e)
-        {
-            c.GetType().GetMethod(ad, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-        }
-
         [Fact]
         public void Mouse_down_on_the_top_bar_runs_its_drag_handler()
         {
