@@ -165,7 +165,7 @@ namespace JaldeRo
 
 
             // The user's Windows location is stored as a numeric GeoId and is matched against
-            // every specific culture's region.
+            // every specific culture's region. Region1 is null when none has it.
             var geoID = (string)Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Control Panel\International\Geo").GetValue("Nation");
             var RI2 = from x in CultureInfo.GetCultures(CultureTypes.SpecificCultures)
                       select new RegionInfo(x.ToString());
@@ -223,7 +223,7 @@ namespace JaldeRo
             // Setting SelectedIndex raises SelectedIndexChanged, which saves the choice and
             // reopens the home screen. In a Turkish region only a stored "1" gives Turkish.
             // Anywhere else only a stored "0" gives English.
-            if (Region1.Name == "tr-TR")
+            if (Region1?.Name == "tr-TR")
             {
                 if (Properties.Settings.Default.dil.ToString() == "1")
                 {

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace JaldeRo.Tests
@@ -25,10 +26,15 @@ namespace JaldeRo.Tests
             }
         }
 
-        [Fact]
-        public void Start_shows_version_languages_and_home()
+        [Theory]
+        [InlineData("235")]
+        [InlineData("301")]
+        public void Start_shows_version_languages_and_home(string konum)
         {
-            Ac();
+            RegistryKey geo = Registry.CurrentUser.CreateSubKey(@"Control Panel\International\Geo");
+            string onceki = (string)geo.GetValue("Nation");
+            geo.SetValue("Nation", konum);
+            try { Ac(); } finally { geo.SetValue("Nation", onceki); }
             Assert.Equal(new data1().TabloyuGetir1("Select * from teltetor where id=1").Rows[0]["v_no"], Bul<Label>("label1").Text);
             ComboBox dil = Bul<ComboBox>("cmb_dil");
             Assert.Equal(new object[] { "    English", "    Türkçe" }, dil.Items.Cast<object>());
