@@ -3,13 +3,15 @@ using System.Windows.Forms;
 namespace JaldeRo
 {
     /// <summary>
-    /// Part number search screen. Form1 renames its single search tab for Turkish.
+    /// Part number search screen. Its single search tab is named in Turkish while Form1's language
+    /// is Turkish.
     /// </summary>
     public class Arama : Form
     {
         public Arama()
         {
             InitializeComponent();
+            if (Form1.dil == 1) tabPage4.Text = "Tekli Arama";
         }
 
         #region Windows Form Designer generated code

@@ -320,6 +320,7 @@ namespace JaldeRo
             e.DrawBackground();
             e.DrawBorder();
             e.Graphics.DrawString(e.ToolTipText + "   ", parag, Brushes.White, new PointF(0, 2));
+            parag.Dispose();
         }
         /// <summary>
         /// Returns the shell to its home layout: menu expanded, no button highlighted, back and
@@ -376,7 +377,7 @@ namespace JaldeRo
                 if (donus == 1)
                 {
                     geri_donus_degeri = "0";
-                    txt_info.Text = "     JaldeRo Katalog";
+                    txt_info.Text = "     JaldeRo Catalog";
                     FormYöneticisi.FormAç<Anasayfa>();
                     ana();
 
@@ -408,7 +409,7 @@ namespace JaldeRo
                 if (donus == 8)
                 {
                     geri_donus_degeri = "0";
-                    txt_info.Text = "     JaldeRo Katalog";
+                    txt_info.Text = "     JaldeRo Catalog";
                     FormYöneticisi.FormAç<Anasayfa>();
                     ana();
                 }
@@ -421,14 +422,14 @@ namespace JaldeRo
                 if (donus == 111)
                 {
                     geri_donus_degeri = "0";
-                    txt_info.Text = "     JaldeRo Katalog";
+                    txt_info.Text = "     JaldeRo Catalog";
                     FormYöneticisi.FormAç<Anasayfa>();
                     ana();
                 }
                 if (donus == 222)
                 {
                     geri_donus_degeri = "0";
-                    txt_info.Text = "     JaldeRo Katalog";
+                    txt_info.Text = "     JaldeRo Catalog";
                     FormYöneticisi.FormAç<Anasayfa>();
                     ana();
                 }
@@ -581,6 +582,7 @@ namespace JaldeRo
                 Properties.Settings.Default.dil = "1";
                 Arama ar1 = new Arama();
                 ar1.tabPage4.Text = "Tekli Arama";
+                ar1.Dispose();
                 pictureBox2.Image = Properties.Resources.tr;
                 dil = 1;
                 btn_partnumber.Text = "               Çapraz Referans";
@@ -650,6 +652,7 @@ namespace JaldeRo
             // Stored in a static field, so the last server reply stays readable after the check.
             content1 = objReader.ReadToEnd();
             objStreamReader.Close();
+            wClient.Dispose();
 
             if (content1 == "UPDATE")
                 {

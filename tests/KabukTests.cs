@@ -78,10 +78,10 @@ namespace JaldeRo.Tests
         }
 
         [Theory]
-        [InlineData(0, "btn_partnumber", "     JaldeRo Katalog")]
-        [InlineData(0, "btn_appilaction", "     JaldeRo Katalog")]
-        [InlineData(0, "btn_dimensions", "     JaldeRo Katalog")]
-        [InlineData(0, "btn_information", "     JaldeRo Katalog")]
+        [InlineData(0, "btn_partnumber", "     JaldeRo Catalog")]
+        [InlineData(0, "btn_appilaction", "     JaldeRo Catalog")]
+        [InlineData(0, "btn_dimensions", "     JaldeRo Catalog")]
+        [InlineData(0, "btn_information", "     JaldeRo Catalog")]
         [InlineData(1, "btn_partnumber", "     Calvebex Filtre Katalog")]
         [InlineData(1, "btn_appilaction", "     JaldeRo Katalog")]
         [InlineData(1, "btn_dimensions", "     JaldeRo Katalog")]
