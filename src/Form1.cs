@@ -635,32 +635,31 @@ namespace JaldeRo
             }
             SQLReader.Close();
             #endregion
-            bool islem1;
             WebClient wClient = new WebClient();
             // If the request fails, this empty stream is the one read, so the reply is empty and
             // the method returns false.
-            System.IO.Stream objStreamReader = new System.IO.MemoryStream();
+            System.IO.Stream objStream = new System.IO.MemoryStream();
             try
             {
-                objStreamReader = wClient.OpenRead("https://jaldero.example/download/check.php?v=" + surum);
+                objStream = wClient.OpenRead("https://jaldero.example/download/check.php?v=" + surum);
             }
             catch
             {
             }
 
-            System.IO.StreamReader objReader = new StreamReader(objStreamReader);
+            System.IO.StreamReader objReader = new StreamReader(objStream);
             // Stored in a static field, so the last server reply stays readable after the check.
             content1 = objReader.ReadToEnd();
-            objStreamReader.Close();
+            objStream.Close();
             wClient.Dispose();
 
             if (content1 == "UPDATE")
                 {
-                    return islem1 = true;
+                    return true;
                 }
                 else
                 {
-                    return islem1 = false;
+                    return false;
                 }
             
 
