@@ -236,7 +236,7 @@ namespace JaldeRo
             }
             else
             {
-                if (Properties.Settings.Default.dil.ToString() == Convert.ToString(0))
+                if (Properties.Settings.Default.dil.ToString() == "0")
                 {
                     cmb_dil.SelectedIndex = 0;
                 }
@@ -575,7 +575,6 @@ namespace JaldeRo
         /// </summary>
         public void cmb_dil_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Up prn = (Up)Application.OpenForms["Up"];
             #region Dile göre ekran değişimi
             if (this.cmb_dil.SelectedIndex == 1)
             {
@@ -703,7 +702,7 @@ namespace JaldeRo
             FormYöneticisi.FormAç<Up>();
             geri_donus_degeri = "333";
             menu1();
-            var internetVar = netvarmi();            
+            netvarmi();
         }
 
         private void btn_install_Click(object sender, EventArgs e)
